@@ -11,12 +11,15 @@ public class Scripts : MonoBehaviour
 
 	}
     
+    static bool adsStarted;
+
     // Use this for initialization
     void Start()
     {
-        // Time since launch, not scene load, so returning to this scene later skips creating the
+        // Static, so returning to this scene later skips creating the
         // banner and interstitial again.
-        if(Time.realtimeSinceStartup < 10) {
+        if(!adsStarted) {
+			adsStarted = true;
             Admob.ChangeBannerPosition(AdPosition.Top);
             Admob.BannerStart("ca-app-pub-XXXXXXXXXXXXXXXX/BANNER_UNIT_ID");
             Admob.InterstitialStart("ca-app-pub-XXXXXXXXXXXXXXXX/INTERSTITIAL_UNIT_ID");
